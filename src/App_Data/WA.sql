@@ -1,0 +1,2 @@
+create table Company (CompanyName text);
+create table Project (ProjectID integer);

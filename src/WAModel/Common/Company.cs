@@ -1,0 +1,10 @@
+namespace QuasaLia.WAModel.Common
+{
+    /// <summary>
+    /// 企业
+    /// </summary>
+    public class Company
+    {
+        public string CompanyName { get; set; }
+    }
+}
