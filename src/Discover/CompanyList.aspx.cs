@@ -28,13 +28,11 @@ public class Discover_CompanyList : System.Web.UI.Page, System.Web.SessionState.
     protected void Page_Load(object sender, EventArgs e)
     {
         this.Title = "企业CSR给力 - 星光公益";
-        // Binding runs only on the first request; postbacks rely on view state to rebuild the
-        // repeater and the project count.
         if (!IsPostBack)
         {
             lblProjectCount.Text = projectDAL.GetCount("").ToString();
-            BindCompanyList();
         }
+        BindCompanyList();
     }
 
     private void BindCompanyList()
