@@ -50,8 +50,7 @@ public class Discover_CompanyList : System.Web.UI.Page, System.Web.SessionState.
         // separator rows, where DataItem is null and "ph1" may be absent; only item templates are
         // expected to hold the placeholder.
         Discover_UserControls_CompanyItem item1 = (Discover_UserControls_CompanyItem)LoadControl("../Discover/UserControls/CompanyItem.ascx");
-        QuasaLia.WAModel.Common.Company com = e.Item.DataItem as QuasaLia.WAModel.Common.Company;
-        item1.Company = com;
+        item1.Company = e.Item.DataItem as QuasaLia.WAModel.Common.Company;
         p1.Controls.Add(item1);
     }
 }
