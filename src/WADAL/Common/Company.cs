@@ -9,13 +9,13 @@ namespace QuasaLia.WADAL.Common
     /// </summary>
     public class Company
     {
-        public List<Model.Company> GetModelList(int Top, string strWhere, string filedOrder)
+        public List<Model.Company> GetModelList(int Top, string strWhere, string fieldOrder)
         {
             List<Model.Company> list = new List<Model.Company>();
             using (SqliteConnection conn = new SqliteConnection("Data Source=|DataDirectory|WA.db"))
             {
                 conn.Open();
-                SqliteCommand cmd = new SqliteCommand("select CompanyName from Company" + (strWhere == "" ? "" : " where " + strWhere) + " order by " + filedOrder + " limit @Top", conn);
+                SqliteCommand cmd = new SqliteCommand("select CompanyName from Company" + (strWhere == "" ? "" : " where " + strWhere) + " order by " + fieldOrder + " limit @Top", conn);
                 cmd.Parameters.AddWithValue("@Top", Top);
                 SqliteDataReader dr = cmd.ExecuteReader();
                 while (dr.Read())
