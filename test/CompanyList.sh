@@ -6,7 +6,7 @@ make src/bin/WA.dll src/App_Data/WA.db >/dev/null || exit
 setsid make run >/dev/null 2>&1 & pid=$!
 u=localhost:8080/Discover/CompanyList.aspx
 for i in $(seq 60); do page=$(curl -sf $u) && break; sleep 1; done
-v=${page#*TE\" value=\"}; back=$(curl -s --data-urlencode "__VIEWSTATE=${v%%\"*}" $u)
+v=${page#*__VIEWSTATE\" value=\"}; back=$(curl -s --data-urlencode "__VIEWSTATE=${v%%\"*}" $u)
 kill -- -$pid
 pass=0; fail=0
 check() { if [[ $2 == $3 ]]; then let pass++; else let fail++; echo "FAIL: $1"; fi; }
